@@ -1,0 +1,46 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class AdmobInterstitial : MonoBehaviour
+{
+
+	[NonSerialized]
+	static AdmobInterstitial s_Controller;
+
+	[NonSerialized]
+	static AndroidJavaObject jo;
+
+	[NonSerialized]
+	static int iTime;
+
+	[NonSerialized]
+	static public string InterUnit_Id = "ADMOB_INTERSTITIAL_UNIT_ID";
+
+	public bool bol_;
+
+	public AdmobInterstitial ()
+	{
+		bol_ = true;
+	}
+
+	public void  Awake ()
+	{
+		// Only the last component to wake is kept; jo is static and replaced by each one.
+		AdmobInterstitial.s_Controller = this;
+		AdmobInterstitial.jo = new AndroidJavaObject ("com.example.googleplayplugin.playads", new object[0]);
+		AdmobInterstitial.jo.Call ("playintads", new object[]{InterUnit_Id});
+	}
+
+	public void  Update ()
+	{
+		var flag = AdmobInterstitial.jo.Call<bool> ("isInterstitialLoaded", new object[0]);
+		// bol_ starts true, so the ad is shown at most once per component; the loaded flag is
+		// polled every frame until then.
+		if (flag && bol_) {
+			bol_ = false;
+			AdmobInterstitial.jo.Call ("displayInterstitial", new object[0]);
+		}
+	}
+
+}
