@@ -28,18 +28,18 @@ public class AdmobInterstitial : MonoBehaviour
 	{
 		// Only the last component to wake is kept; jo is static and replaced by each one.
 		AdmobInterstitial.s_Controller = this;
-		AdmobInterstitial.jo = new AndroidJavaObject ("com.example.googleplayplugin.playads", new object[0]);
-		AdmobInterstitial.jo.Call ("playintads", new object[]{InterUnit_Id});
+		AdmobInterstitial.jo = new AndroidJavaObject ("com.example.googleplayplugin.playads");
+		AdmobInterstitial.jo.Call ("playintads", InterUnit_Id);
 	}
 
 	public void  Update ()
 	{
-		var flag = AdmobInterstitial.jo.Call<bool> ("isInterstitialLoaded", new object[0]);
+		var flag = AdmobInterstitial.jo.Call<bool> ("isInterstitialLoaded");
 		// bol_ starts true, so the ad is shown at most once per component; the loaded flag is
 		// polled every frame until then.
 		if (flag && bol_) {
 			bol_ = false;
-			AdmobInterstitial.jo.Call ("displayInterstitial", new object[0]);
+			AdmobInterstitial.jo.Call ("displayInterstitial");
 		}
 	}
 

@@ -26,11 +26,11 @@ namespace UnityEngine
 	{
 		string unitId;
 
-		public AndroidJavaObject (string className, object[] args)
+		public AndroidJavaObject (string className, params object[] args)
 		{
 		}
 
-		public void Call (string method, object[] args)
+		public void Call (string method, params object[] args)
 		{
 			if (method == "playintads")
 				unitId = (string)args[0];
@@ -38,7 +38,7 @@ namespace UnityEngine
 				Console.WriteLine ("AdMob interstitial: " + unitId);
 		}
 
-		public T Call<T> (string method, object[] args)
+		public T Call<T> (string method, params object[] args)
 		{
 			return (T)(object)(unitId != null);
 		}
