@@ -34,10 +34,9 @@ public class AdmobInterstitial : MonoBehaviour
 
 	public void  Update ()
 	{
-		var flag = AdmobInterstitial.jo.Call<bool> ("isInterstitialLoaded");
 		// bol_ starts true, so the ad is shown at most once per component; the loaded flag is
 		// polled every frame until then.
-		if (flag && bol_) {
+		if (AdmobInterstitial.jo.Call<bool> ("isInterstitialLoaded") && bol_) {
 			bol_ = false;
 			AdmobInterstitial.jo.Call ("displayInterstitial");
 		}
